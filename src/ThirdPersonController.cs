@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class ThirdPersonController : MonoBehaviour {
+    public bool allowDodge;
+}
